@@ -35,7 +35,7 @@ namespace TORTEZA.SysMessagingItems
 		/// <summary>
 		///  Holds the Folder Type.
 		/// </summary>
-		public FolderType m_FolderType;
+		public FolderDetails.FolderType m_FolderType;
 		#endregion Member Variables
 
 		#region Constructor
