@@ -1,4 +1,5 @@
-using System;
+using System.IO;
+using System.Runtime.Serialization;
 using TORTEZA.SysMessagingItems;
 using Xunit;
 
@@ -52,6 +53,19 @@ namespace Tests
 
 			Folder objEmpty = new Folder();
 			Assert.Equal((string.Empty, string.Empty, string.Empty), (objEmpty.m_strMailboxName, objEmpty.m_parentFolderID, objEmpty.m_strFolderName));
+		}
+
+		[Fact]
+		public void DistListEntryIsPersistedAndReadBack()
+		{
+			DataContractSerializer objSerializer = new DataContractSerializer(typeof(DistListEntry));
+			using MemoryStream objStream = new MemoryStream();
+			objSerializer.WriteObject(objStream, new DistListEntry { Name = "Team", flags = "1", Type = "SMTP", EmailID = "team@example.com" });
+			objStream.Position = 0;
+
+			DistListEntry objRead = (DistListEntry)objSerializer.ReadObject(objStream);
+			Assert.Equal(("Team", "1", "SMTP", "team@example.com"), (objRead.Name, objRead.flags, objRead.Type, objRead.EmailID));
+			Assert.Null(objRead.EntryID);
 		}
 	}
 }
