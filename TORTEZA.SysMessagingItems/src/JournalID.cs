@@ -60,17 +60,17 @@ namespace TORTEZA.SysMessagingItems
             string strFolderID = string.Empty;
             if(p_strUniqueID.Contains(delimiters[0].ToString()))
             {
-                string[] strMissIDComponents = p_strUniqueID.Split(delimiters);
+                string[] strJournalIDComponents = p_strUniqueID.Split(delimiters);
                 // The key must split into exactly five parts, so a reader, mailbox, folder or
                 // journal id that itself contains an underscore yields null here.
-                if(strMissIDComponents.Length ==  5 )	//Readerid, Mailbixid, Folderid,Folder Category,Itemid
+                if(strJournalIDComponents.Length ==  5 )	//Readerid, Mailboxid, Folderid, Folder Category,Itemid
                 {
                     objJournalID = new JournalID();
                     // The folder key is everything before the last underscore; the journal id is
                     // the final part.
                     strFolderID = p_strUniqueID.Substring(0,p_strUniqueID.LastIndexOf(delimiters[0]));
                     objJournalID.m_objFolderID = FolderID.GetFolderObject(strFolderID); 
-                    objJournalID.m_strGenericID = objJournalID.strJournalID = strMissIDComponents[strMissIDComponents.Length-1];
+                    objJournalID.m_strGenericID = objJournalID.strJournalID = strJournalIDComponents[strJournalIDComponents.Length-1];
                 }
             }
             // Returns null when the key has no underscore or the wrong number of parts.
