@@ -41,11 +41,9 @@ namespace TORTEZA.SysMessagingItems
         /// <returns>String</returns>
         public string GetUniqueID()
         {
-            string strUniqueID = string.Empty;
             // Joins the folder key and journal id with "_", e.g. folder key "R_M_F_C" and id "J"
             // give "R_M_F_C_J".
-            strUniqueID = this.m_objFolderID.GetUniqueFolderID() + "_" + this.strJournalID;
-            return strUniqueID;
+            return this.m_objFolderID.GetUniqueFolderID() + "_" + this.strJournalID;
         }
             
         /// <summary>
